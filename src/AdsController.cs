@@ -33,11 +33,10 @@ public class AdsController : MonoBehaviour {
 
     void Use()
     {
-        // Checks the default placement, not the rewarded zone.
-        if (Advertisement.IsReady())
+        if (Advertisement.IsReady("rewardedVideoZone"))
         {
             Debug.Log("Unity Ads");
-            Advertisement.Show();
+            Advertisement.Show("rewardedVideoZone");
         }
         else if (GameObject.Find("Admob"))
         {
